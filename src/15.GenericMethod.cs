@@ -25,15 +25,15 @@ class GenericMethod
     static T MaxInSequence<T>(T[] arr) where T : IComparable
     {
         // Sorts the caller's array in place, so later sums add the values in ascending order.
-        // Needs at least one element, or the index is out of range.
+        // An empty array yields default(T), as the sum and average yield 0.
         Array.Sort(arr);
-        return arr[arr.Length - 1];
+        return arr.Length > 0 ? arr[arr.Length - 1] : default(T);
     }
 
     static T MinInSequence<T>(T[] arr) where T : IComparable
     {
         Array.Sort(arr);
-        return arr[0];
+        return arr.Length > 0 ? arr[0] : default(T);
     }
 
     static T AvarageOfaSequece<T>(T[] arr) where T : IComparable
